@@ -80,4 +80,18 @@ public enum ActivityPointerState
 	[System.Runtime.Serialization.EnumMemberAttribute()]
 	Scheduled = 3,
 }
+[System.Runtime.Serialization.DataContractAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "5.0.9690.3444")]
+public enum EmailState
+{
+	
+	[System.Runtime.Serialization.EnumMemberAttribute()]
+	Open = 0,
+	
+	[System.Runtime.Serialization.EnumMemberAttribute()]
+	Completed = 1,
+	
+	[System.Runtime.Serialization.EnumMemberAttribute()]
+	Canceled = 2,
+}
 #pragma warning restore 1591

@@ -4,6 +4,13 @@ using System.ComponentModel;
 using System.Linq;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
+using StringResources;
+using SystemUser = DLaBPackage.SystemUser;
+using UserEntityInstanceData = TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData;
+using BulkDeleteFailure = Xrm.BulkDeleteFailure;
+
+namespace TelriNia.Xrm.Crm.Geocode
+{
 
 [System.CodeDom.Compiler.GeneratedCode("CrmSvcUtil", "5.0.9690.3444")]
 [System.Runtime.Serialization.DataContract]
@@ -746,4 +753,5 @@ public class Email : Entity, INotifyPropertyChanging, INotifyPropertyChanged
     {
         get { return GetRelatedEntity<SystemUser>(StringTable.Get(88131), null); }
     }
+}
 }

@@ -16,7 +16,7 @@ namespace StringResources {
         public StringTable() {
         }
         
-        internal static string GetString(int offset) {
+        internal static string Get(int offset) {
             int a = 0;
             // The first byte's top two bits give the size of the length prefix: 0 means one byte
             // (0 to 127), 10 means two bytes, 11 means four bytes, big-endian.

@@ -184,16 +184,16 @@ namespace Xrm
 		/// 1:N, userentityinstancedata_bulkdeletefailure
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("userentityinstancedata_bulkdeletefailure")]
-		public System.Collections.Generic.IEnumerable<Xrm.UserEntityInstanceData> userentityinstancedata_bulkdeletefailure
+		public System.Collections.Generic.IEnumerable<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData> userentityinstancedata_bulkdeletefailure
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.UserEntityInstanceData>("userentityinstancedata_bulkdeletefailure", null);
+				return this.GetRelatedEntities<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData>("userentityinstancedata_bulkdeletefailure", null);
 			}
 			set
 			{
 				this.OnPropertyChanging("userentityinstancedata_bulkdeletefailure");
-				this.SetRelatedEntities<Xrm.UserEntityInstanceData>("userentityinstancedata_bulkdeletefailure", null, value);
+				this.SetRelatedEntities<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData>("userentityinstancedata_bulkdeletefailure", null, value);
 				this.OnPropertyChanged("userentityinstancedata_bulkdeletefailure");
 			}
 		}
@@ -538,11 +538,11 @@ namespace Xrm
 		/// N:1, Email_BulkDeleteFailures
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Email_BulkDeleteFailures"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public Xrm.Email Email_BulkDeleteFailures
+		public TelriNia.Xrm.Crm.Geocode.Email Email_BulkDeleteFailures
 		{
 			get
 			{
-				return this.GetRelatedEntity<Xrm.Email>("Email_BulkDeleteFailures", null);
+				return this.GetRelatedEntity<TelriNia.Xrm.Crm.Geocode.Email>("Email_BulkDeleteFailures", null);
 			}
 		}
 
@@ -1210,11 +1210,11 @@ namespace Xrm
 		/// N:1, SystemUser_BulkDeleteFailures
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("SystemUser_BulkDeleteFailures"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public Xrm.SystemUser SystemUser_BulkDeleteFailures
+		public DLaBPackage.SystemUser SystemUser_BulkDeleteFailures
 		{
 			get
 			{
-				return this.GetRelatedEntity<Xrm.SystemUser>("SystemUser_BulkDeleteFailures", null);
+				return this.GetRelatedEntity<DLaBPackage.SystemUser>("SystemUser_BulkDeleteFailures", null);
 			}
 		}
 

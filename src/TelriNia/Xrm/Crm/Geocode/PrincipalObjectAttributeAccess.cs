@@ -215,16 +215,16 @@ namespace TelriNia.Xrm.Crm.Geocode
 		/// 1:N, 'userentityinstancedata_principalobjectattributeaccess'
 		/// </summary>
 		[RelationshipSchemaName("userentityinstancedata_principalobjectattributeaccess")]
-		public System.Collections.Generic.IEnumerable<TelriNia.Xrm.Crm.Geocode.UserEntityInstanceData> userentityinstancedata_principalobjectattributeaccess
+		public System.Collections.Generic.IEnumerable<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData> userentityinstancedata_principalobjectattributeaccess
 		{
 			get
 			{
-				return GetRelatedEntities<TelriNia.Xrm.Crm.Geocode.UserEntityInstanceData>("userentityinstancedata_principalobjectattributeaccess", null);
+				return GetRelatedEntities<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData>("userentityinstancedata_principalobjectattributeaccess", null);
 			}
 			set
 			{
 				this.OnPropertyChanging("userentityinstancedata_principalobjectattributeaccess");
-				this.SetRelatedEntities<TelriNia.Xrm.Crm.Geocode.UserEntityInstanceData>("userentityinstancedata_principalobjectattributeaccess", null, value);
+				this.SetRelatedEntities<TelriNia.Xrm.CrmAssembly.Schema.UserEntityInstanceData>("userentityinstancedata_principalobjectattributeaccess", null, value);
 				this.OnPropertyChanged("userentityinstancedata_principalobjectattributeaccess");
 			}
 		}
@@ -1026,16 +1026,16 @@ namespace TelriNia.Xrm.Crm.Geocode
 		/// N:1, 'systemuser_principalobjectattributeaccess'
 		/// </summary>
 		[RelationshipSchemaName("systemuser_principalobjectattributeaccess"), AttributeLogicalName("objectid")]
-		public TelriNia.Xrm.Crm.Geocode.SystemUser systemuser_principalobjectattributeaccess
+		public DLaBPackage.SystemUser systemuser_principalobjectattributeaccess
 		{
 			get
 			{
-				return GetRelatedEntity<TelriNia.Xrm.Crm.Geocode.SystemUser>("systemuser_principalobjectattributeaccess", null);
+				return GetRelatedEntity<DLaBPackage.SystemUser>("systemuser_principalobjectattributeaccess", null);
 			}
 			set
 			{
 				this.OnPropertyChanging("systemuser_principalobjectattributeaccess");
-				this.SetRelatedEntity<TelriNia.Xrm.Crm.Geocode.SystemUser>("systemuser_principalobjectattributeaccess", null, value);
+				this.SetRelatedEntity<DLaBPackage.SystemUser>("systemuser_principalobjectattributeaccess", null, value);
 				this.OnPropertyChanged("systemuser_principalobjectattributeaccess");
 			}
 		}
@@ -1045,16 +1045,16 @@ namespace TelriNia.Xrm.Crm.Geocode
 		/// N:1, 'systemuser_principalobjectattributeaccess_principalid'
 		/// </summary>
 		[RelationshipSchemaName("systemuser_principalobjectattributeaccess_principalid"), AttributeLogicalName("principalid")]
-		public TelriNia.Xrm.Crm.Geocode.SystemUser systemuser_principalobjectattributeaccess_principalid
+		public DLaBPackage.SystemUser systemuser_principalobjectattributeaccess_principalid
 		{
 			get
 			{
-				return GetRelatedEntity<TelriNia.Xrm.Crm.Geocode.SystemUser>("systemuser_principalobjectattributeaccess_principalid", null);
+				return GetRelatedEntity<DLaBPackage.SystemUser>("systemuser_principalobjectattributeaccess_principalid", null);
 			}
 			set
 			{
 				this.OnPropertyChanging("systemuser_principalobjectattributeaccess_principalid");
-				this.SetRelatedEntity<TelriNia.Xrm.Crm.Geocode.SystemUser>("systemuser_principalobjectattributeaccess_principalid", null, value);
+				this.SetRelatedEntity<DLaBPackage.SystemUser>("systemuser_principalobjectattributeaccess_principalid", null, value);
 				this.OnPropertyChanged("systemuser_principalobjectattributeaccess_principalid");
 			}
 		}

@@ -50,13 +50,13 @@ namespace TelriNia.Xrm.CrmAssembly.Schema
 		/// N:1, 'userentityinstancedata_bulkdeletefailure'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("userentityinstancedata_bulkdeletefailure"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("objectid")]
-		public TelriNia.Xrm.CrmAssembly.Schema.BulkDeleteFailure userentityinstancedata_bulkdeletefailure
+		public global::Xrm.BulkDeleteFailure userentityinstancedata_bulkdeletefailure
 		{
 			get
 			{
 				// As with every objectid link, this returns null unless this relationship's entry
 				// was loaded or attached. A null result does not mean objectid is empty.
-				return this.GetRelatedEntity<TelriNia.Xrm.CrmAssembly.Schema.BulkDeleteFailure>("userentityinstancedata_bulkdeletefailure", null);
+				return this.GetRelatedEntity<global::Xrm.BulkDeleteFailure>("userentityinstancedata_bulkdeletefailure", null);
 			}
 			set
 			{
@@ -64,7 +64,7 @@ namespace TelriNia.Xrm.CrmAssembly.Schema
 				// This assignment leaves the other objectid links untouched. Setting two of them
 				// on one record leaves two related entries that disagree about the type of object
 				// the record belongs to.
-				this.SetRelatedEntity<TelriNia.Xrm.CrmAssembly.Schema.BulkDeleteFailure>("userentityinstancedata_bulkdeletefailure", null, value);
+				this.SetRelatedEntity<global::Xrm.BulkDeleteFailure>("userentityinstancedata_bulkdeletefailure", null, value);
 				this.OnPropertyChanged("userentityinstancedata_bulkdeletefailure");
 			}
 		}

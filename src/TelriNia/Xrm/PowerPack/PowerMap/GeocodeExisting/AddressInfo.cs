@@ -160,7 +160,7 @@ public class AddressInfo
             // Returns null rather than a partial string for an invalid address, so callers must
             // check IsValid or handle null.
             if( !IsValid ) return null;
-            else return Line1 + (Line2 != null ? ", " + Line2 : "") + ", " + (City != null ? ", " + City + " " + State : "") + (ZIP != null ? ", " + ZIP : "");
+            else return Line1 + (Line2 != null ? ", " + Line2 : "") + (City != null ? ", " + City + " " + State : "") + (ZIP != null ? ", " + ZIP : "");
         }
 
         #endregion

@@ -12,5 +12,14 @@ namespace TelriNia.Xrm.PowerPack.PowerMap.GeocodeExisting.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://dev.virtualearth.net/REST/v1/Locations")]
+        public string BingMapsLocationsUrl {
+            get {
+                return ((string)(this["BingMapsLocationsUrl"]));
+            }
+        }
     }
 }

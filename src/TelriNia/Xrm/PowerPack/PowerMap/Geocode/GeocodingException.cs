@@ -1,0 +1,11 @@
+using System;
+
+namespace TelriNia.Xrm.PowerPack.PowerMap.Geocode
+{
+    public class GeocodingException : Exception
+    {
+        public GeocodingException( string message ) : base( message )
+        {
+        }
+    }
+}
