@@ -77,6 +77,7 @@ namespace Microsoft.Xrm.Client.Services
                 .OrderBy(e => e.Id).ToList();
 
             PagingInfo paging = expression.PageInfo;
+            int pageNumber = paging == null ? 1 : Math.Max(paging.PageNumber, 1);
             IEnumerable<Entity> page = matches;
             bool moreRecords = false;
             if (paging != null && paging.Count > 0)
@@ -89,7 +90,7 @@ namespace Microsoft.Xrm.Client.Services
                     page = matches.Where(e => e.Id.CompareTo(last) > 0);
                 }
                 else
-                    page = matches.Skip((Math.Max(paging.PageNumber, 1) - 1) * paging.Count);
+                    page = matches.Skip((pageNumber - 1) * paging.Count);
                 moreRecords = page.Count() > paging.Count;
                 page = page.Take(paging.Count);
             }
@@ -98,7 +99,7 @@ namespace Microsoft.Xrm.Client.Services
             result.EntityName = expression.EntityName;
             result.MoreRecords = moreRecords;
             if (result.Entities.Count > 0)
-                result.PagingCookie = "<cookie page=\"" + Math.Max(paging.PageNumber, 1) + "\"><" + expression.EntityName + "id last=\"" + result.Entities.Last().Id.ToString("B") +
+                result.PagingCookie = "<cookie page=\"" + pageNumber + "\"><" + expression.EntityName + "id last=\"" + result.Entities.Last().Id.ToString("B") +
                     "\" first=\"" + result.Entities.First().Id.ToString("B") + "\" /></cookie>";
             return result;
         }
