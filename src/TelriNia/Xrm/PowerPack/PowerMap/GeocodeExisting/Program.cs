@@ -364,9 +364,7 @@ namespace TelriNia.Xrm.PowerPack.PowerMap.GeocodeExisting
             // The file is opened and closed per message and all errors are swallowed, so logging
             // never stops the run.
             StreamWriter w = File.AppendText(s_logFilePath);
-            // The hh format is a 12-hour clock with no AM/PM marker, so morning and evening
-            // entries share the same hour digits.
-            w.WriteLine(DateTime.Now.ToString("***yyyy-MM-dd hh:mm:ss***: ") + strMessage);
+            w.WriteLine(DateTime.Now.ToString("***yyyy-MM-dd HH:mm:ss***: ") + strMessage);
             w.Close();
           }
           catch (Exception)
