@@ -1,7 +1,8 @@
 // Stand-in for the CRM SDK's sample helper Microsoft.Crm.Sdk.Samples.ServerConnection, which no
-// registry here serves: it asks for a server and an organization and hands back the stand-in
-// OrganizationService for them.
+// registry here serves: it asks for a server, an organization and a user name and hands back the
+// stand-in OrganizationService for them.
 using System;
+using System.Data.Common;
 using Microsoft.Xrm.Client;
 using Microsoft.Xrm.Sdk;
 
@@ -13,6 +14,7 @@ namespace Microsoft.Crm.Sdk.Samples
         {
             public string ServerAddress;
             public string OrganizationName;
+            public string UserName;
         }
 
         public Configuration GetServerConfiguration()
@@ -22,13 +24,18 @@ namespace Microsoft.Crm.Sdk.Samples
             config.ServerAddress = Console.ReadLine();
             Console.Write("Enter the organization name: ");
             config.OrganizationName = Console.ReadLine();
+            Console.Write("Enter the user name: ");
+            config.UserName = Console.ReadLine();
             return config;
         }
 
         public static IOrganizationService GetOrganizationProxy(Configuration serverConfiguration)
         {
-            return new Microsoft.Xrm.Client.Services.OrganizationService(CrmConnection.Parse(
-                "Server=" + serverConfiguration.ServerAddress + ";Organization=" + serverConfiguration.OrganizationName));
+            var connectionString = new DbConnectionStringBuilder();
+            connectionString["Server"] = serverConfiguration.ServerAddress;
+            connectionString["Organization"] = serverConfiguration.OrganizationName;
+            connectionString["Username"] = serverConfiguration.UserName;
+            return new Microsoft.Xrm.Client.Services.OrganizationService(CrmConnection.Parse(connectionString.ConnectionString));
         }
     }
 }

@@ -1,34 +1,29 @@
 // Stand-in for Microsoft.Xrm.Client.CrmConnection, which no registry here serves: it only parses
 // the connection string that Program builds, for the stand-in OrganizationService beside it.
-using System;
-using System.Collections.Generic;
+using System.Data.Common;
 
 namespace Microsoft.Xrm.Client
 {
     public class CrmConnection
     {
-        private readonly Dictionary<string, string> m_values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private readonly DbConnectionStringBuilder m_values = new DbConnectionStringBuilder();
 
         /// <summary>
-        /// Reads the key=value pairs of a connection string separated by semicolons; keys are
-        /// case-insensitive and a later key replaces an earlier one.
+        /// Reads the key=value pairs of a connection string separated by semicolons, with a value
+        /// that holds a separator in quotes; keys are case-insensitive and a later key replaces an
+        /// earlier one.
         /// </summary>
         public static CrmConnection Parse(string connectionString)
         {
             var connection = new CrmConnection();
-            foreach (string pair in connectionString.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                int equals = pair.IndexOf('=');
-                if (equals < 0) throw new FormatException("Connection string part '" + pair + "' has no '='.");
-                connection.m_values[pair.Substring(0, equals).Trim()] = pair.Substring(equals + 1).Trim();
-            }
+            connection.m_values.ConnectionString = connectionString;
             return connection;
         }
 
         internal string GetValue(string key)
         {
-            string value;
-            return m_values.TryGetValue(key, out value) ? value : null;
+            object value;
+            return m_values.TryGetValue(key, out value) ? (string)value : null;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace GeocodeExisting.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             using (XmlWriter writer = XmlWriter.Create(file))
                 s_serializer.WriteObject(writer, new EntityCollection(records.ToList()));
-            return new OrganizationService(CrmConnection.Parse("Server=https://" + server + ";Organization=" + organization));
+            return new OrganizationService(CrmConnection.Parse("Server=https://" + server + ";Organization=" + organization + ";Username=tester"));
         }
 
         public static List<Entity> Read(string server, string organization)

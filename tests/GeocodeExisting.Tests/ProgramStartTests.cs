@@ -40,16 +40,17 @@ namespace GeocodeExisting.Tests
             Microsoft.Xrm.Sdk.Entity org = Organization.OrganizationRow();
             Organization.Write("start.test", "contoso", new[] { org, Organization.MapConfiguration("key") });
 
-            // The password is typed as "secrex", Backspace, "t".
-            string output = Run("start.test\ncontoso\nsecrex\x7ft\rKEY-1\n\n", out string log);
+            // The password is typed as "se;c=rex", Backspace, "t": its separators stay in the password.
+            string output = Run("start.test\ncontoso\ntester\nse;c=rex\x7ft\rKEY-1\n\n", out string log);
 
             Assert.Contains("Connecting to Microsoft CRM...", output);
             Assert.Contains("No current registration of the geocode product was found for organization " + org.Id, output);
             Assert.Contains("Press Enter to exit...", output);
             Assert.Contains("Server: https://start.test", log);
+            Assert.Contains("User name: tester", log);
             Assert.Contains("Enter the Password: ********", log);
             Assert.Contains("License Key for this organization: ********", log);
-            Assert.DoesNotContain("secre", log);
+            Assert.DoesNotContain("se;c", log);
             Assert.DoesNotContain("KEY-1", log);
             Assert.DoesNotContain("Entity type", output);
         }
@@ -62,7 +63,7 @@ namespace GeocodeExisting.Tests
         {
             Organization.Write("start.errors", "empty", new[] { Organization.MapConfiguration("key") });
 
-            string output = Run(server + "\n" + organization + "\npw\rKEY\n\n", out string log);
+            string output = Run(server + "\n" + organization + "\ntester\npw\rKEY\n\n", out string log);
 
             Assert.Contains(message, output);
             Assert.Contains(detail, output);

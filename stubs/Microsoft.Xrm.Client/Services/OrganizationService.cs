@@ -9,6 +9,7 @@ using System.Linq;
 using System.Net;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Security;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Linq;
@@ -26,13 +27,16 @@ namespace Microsoft.Xrm.Client.Services
 
         private readonly string m_server;
         private readonly string m_organization;
+        private readonly string m_userName;
 
         public OrganizationService(CrmConnection connection)
         {
-            string server = connection.GetValue("Server") ?? "";
+            // "Server" is another name for the service address "Url"; "Url" is taken where both are given.
+            string server = connection.GetValue("Url") ?? connection.GetValue("Server") ?? "";
             if (server.StartsWith("https://", StringComparison.OrdinalIgnoreCase)) server = server.Substring("https://".Length);
             m_server = server;
             m_organization = connection.GetValue("Organization") ?? "";
+            m_userName = connection.GetValue("Username") ?? "";
         }
 
         private string OrganizationFile
@@ -43,6 +47,9 @@ namespace Microsoft.Xrm.Client.Services
                 // Like a real client, the connection fails on its first request, not when it is made.
                 if (m_server.Length == 0 || !Directory.Exists(serverFolder))
                     throw new WebException("The remote name could not be resolved: '" + m_server + "'", WebExceptionStatus.NameResolutionFailure);
+                // The server signs in no caller without a user name; it keeps no passwords to check.
+                if (m_userName.Length == 0)
+                    throw new SecurityAccessDeniedException("No user name was given to sign in to '" + m_server + "'.");
                 string file = Path.Combine(serverFolder, m_organization + ".xml");
                 if (m_organization.Length == 0 || !File.Exists(file))
                 {

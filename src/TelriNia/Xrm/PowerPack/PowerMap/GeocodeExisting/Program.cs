@@ -136,17 +136,27 @@ namespace TelriNia.Xrm.PowerPack.PowerMap.GeocodeExisting
             string strOrganization = Console.ReadLine();
             AppendLog("Organization: " + strOrganization);
 
+            Console.Write("User name: ");
+            string strUserName = Console.ReadLine();
+            AppendLog("User name: " + strUserName);
+
             Console.Write("Enter the Password: ");
             string strPassword = ReadPassword();
             Console.WriteLine("OK");
-            // The password and licence key are masked in the log file; only server, organization
-            // and entity type are logged as typed.
+            // The password and licence key are masked in the log file; only server, organization,
+            // user name and entity type are logged as typed.
             AppendLog("Enter the Password: ********");
 
             AppendLog("");
             WriteLog("Connecting to Microsoft CRM...");
             
-            CrmConnection connection = CrmConnection.Parse("Server=https://" + strServer + ";Organization=" + strOrganization + ";Password=" + strPassword + ";Url=null");
+            // The builder quotes a value that holds a separator, so a typed value cannot add or change a setting.
+            var connectionString = new System.Data.Common.DbConnectionStringBuilder();
+            connectionString["Server"] = "https://" + strServer;
+            connectionString["Organization"] = strOrganization;
+            connectionString["Username"] = strUserName;
+            connectionString["Password"] = strPassword;
+            CrmConnection connection = CrmConnection.Parse(connectionString.ConnectionString);
             m_service = new Microsoft.Xrm.Client.Services.OrganizationService(connection);
           
             #endregion
@@ -160,9 +170,9 @@ namespace TelriNia.Xrm.PowerPack.PowerMap.GeocodeExisting
                 var keyInfo = Console.ReadKey(intercept: true);
                 key = keyInfo.Key;
 
-                // Every key except Backspace and Enter is appended, including control keys, using
-                // whatever KeyChar the console reports.
-                if (key != ConsoleKey.Backspace && key != ConsoleKey.Enter)
+                // Every key except Backspace, Enter and keys that give a control character (arrows,
+                // function keys, Escape) is appended, using whatever KeyChar the console reports.
+                if (key != ConsoleKey.Backspace && key != ConsoleKey.Enter && !char.IsControl(keyInfo.KeyChar))
                 {
                     password += keyInfo.KeyChar.ToString();
                     Console.Write("*");
